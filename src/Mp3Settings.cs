@@ -50,7 +50,7 @@ namespace TaggerComponents
             // Clearing alone counts as a valid choice, so a run that only clears tags passes even
             // with every write flag off.
             if ( doClear == false && writeTitle == false && writeArtist == false && 
-                writeAlbum == false && writeYear == false && writeGenre == false )  
+                writeAlbum == false && writeTrackNo == false && writeYear == false && writeGenre == false )  
             {
                 throw new Exception("Keine ID3-Tags ausgewählt!"); 
             }
